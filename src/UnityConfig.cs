@@ -1,0 +1,23 @@
+using System.Web;
+using System.Web.Mvc;
+using Microsoft.Practices.Unity;
+using Unity.Mvc5;
+
+namespace DeskTabMobile
+{
+    /// <summary>
+    /// Specifies the Unity configuration for the main container.
+    /// </summary>
+    
+    public static class UnityConfig
+    {
+        public static void RegisterComponents()
+        {
+			// Nothing is registered; Unity still builds concrete classes such as HomeController
+			// without registration.
+			var container = new UnityContainer();
+
+            DependencyResolver.SetResolver(new UnityDependencyResolver(container));
+        }
+    }
+}
