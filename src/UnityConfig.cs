@@ -1,6 +1,6 @@
 using System.Web;
 using System.Web.Mvc;
-using Microsoft.Practices.Unity;
+using Unity;
 using Unity.Mvc5;
 
 namespace DeskTabMobile

@@ -2,8 +2,7 @@ namespace DeskTabMobile.EntFramework
 {
     using System.Data.Entity;
     using System.Data.Entity.Infrastructure;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
     
     public partial class InsuranceEntities1 : DbContext
     {
