@@ -74,8 +74,8 @@ namespace DeskTabMobile.Controllers
 
         public ActionResult GetDeviceType()
         {
-            // Expects "DeviceType" to be set in the application cache before this runs; if it is
-            // absent, ToString throws NullReferenceException.
+            // MvcApplication.Application_BeginRequest sets "DeviceType" in the application cache
+            // from the request's browser before this runs.
             var deviceType = HttpRuntime.Cache["DeviceType"].ToString();
             return Json(new { data = deviceType }, JsonRequestBehavior.AllowGet);
         }
