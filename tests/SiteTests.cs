@@ -79,5 +79,11 @@ namespace DeskTabMobile.Tests
                 Assert.Contains(part, page);
             Assert.DoesNotContain(absent, page.Substring(0, page.IndexOf("<body>")));
         }
+
+        [Fact]
+        public void MobileStyleImagesAreServed()
+        {
+            Get("Content/images/ajax-loader.gif", Phone);
+        }
     }
 }
