@@ -33,7 +33,7 @@ namespace DeskTabMobile.Controllers
            
             // Each score list is index-aligned with Months, so all four lists must keep the same
             // length (10 here).
-            var barChartDta = new BarChartData
+            var barChartData = new BarChartData
             {
                 ICTScores = new List<int>() {200, 600, 700, 1000, 460, 820, 460, -210, 690, 820 },
                 MathsScores = new List<int>() { 460, -210, 690, 820, 200, 600, 700, -210, 690, 820 },
@@ -41,7 +41,7 @@ namespace DeskTabMobile.Controllers
                     Months = new List<string>() { "Jan", "Feb", "Mar", "Apr", "May", "June", "Sept", "Oct", "Nov", "Dec"}
                 };
 
-            return Json(barChartDta, JsonRequestBehavior.AllowGet);
+            return Json(barChartData, JsonRequestBehavior.AllowGet);
         }
 
         /// <summary>
