@@ -31,7 +31,7 @@ namespace DeskTabMobile
                       "~/Content/site.css"));
 
 
-            //<!--For M OBILE DEVICES-->
+            //<!--For MOBILE DEVICES-->
 
             bundles.Add(new ScriptBundle("~/bundles/mobileJs").Include(
                "~/Scripts/jquery.mobile-1.4.0.min.js",
